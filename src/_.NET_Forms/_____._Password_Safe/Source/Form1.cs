@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using PasswordSafe.My;
+using PasswordSafe.My.Resources;
+using System.Collections;
+namespace PasswordSafe
+{
+	public partial class Form1
+	{
+			
+			[System.Diagnostics.DebuggerNonUserCode()]
+			public Form1()
+		{
+			Load += Form1_Load;
+			// Этот вызов является обязательным для конструктора форм Windows Form.
+			InitializeComponent();
+
+		}
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			if ((this.TextBox1.Text == "" | this.TextBox2.Text == ""))
+			{
+				Interaction.MsgBox("Пустой пароль или его описание!", MsgBoxStyle.Critical, "Добавление");
+			}
+			else if ((this.TextBox2.Text.Contains("~")))
+			{
+				Interaction.MsgBox("Пароль не должен содержать символ ~!", MsgBoxStyle.Critical, "Добавление");
+			}
+			else if ((this.TextBox1.Text.Contains("~")))
+			{
+				Interaction.MsgBox("Описание пароля не должно содержать символ ~!", MsgBoxStyle.Critical, "Добавление");
+			}
+
+			else
+			{
+				ListBox1.Items.Add(this.TextBox1.Text + ": " + this.TextBox2.Text);
+				MySettingsProperty.Settings.PasswordOpisaniya = MySettingsProperty.Settings.PasswordOpisaniya + this.TextBox1.Text + "~";
+				MySettingsProperty.Settings.Passwords = MySettingsProperty.Settings.Passwords + this.TextBox2.Text + "~";
+				Interaction.MsgBox("Пароль успешно сохранён!", MsgBoxStyle.Information, "Добавление");
+			}
+
+		}
+
+		private void Button3_Click(object sender, EventArgs e)
+		{
+			if ((this.ListBox1.Items.Count == 1))
+			{
+				Interaction.MsgBox("Остался один пароль: удалять совершенно некуда. Если вам нужны другие пароли, а не этот, сначала создайте эти другие пароли, а потом удаляйте этот. Если вам не нужна программа - удаляйте её, а не пароли. Мы не хотим, чтобы наша программа, так сказать, валялась запылённая у вас на полке." + "\r\n" + "Спасибо за пользование программой.", MsgBoxStyle.Information, "Удаление");
+				return;
+			}
+			if ((this.ListBox1.SelectedIndex == -1))
+			{
+				Interaction.MsgBox("Не выбран пароль!", MsgBoxStyle.Critical);
+			}
+			else
+
+			{
+				MsgBoxResult question = Interaction.MsgBox("Вы действительно хотите удалить пароль?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Удаление");
+				if (question == MsgBoxResult.Yes)
+				{
+					this.ListBox1.Items.Remove(this.ListBox1.SelectedItem);
+					ArrayList passwords = new ArrayList();
+					for (int i = 1; i <= this.ListBox1.Items.Count; i++)
+					{
+						passwords.Add(this.ListBox1.Items[i - 1]);
+					}
+
+					for (int i = 0; i <= passwords.Count - 1; i++)
+					{
+						passwords[i] = Operators.ConcatenateObject(this.ListBox1.Items[i], "~");
+					}
+					for (int i = 0; i <= passwords.Count - 1; i++)
+					{
+						passwords[i] = passwords[i].ToString().Substring(passwords[i].ToString().IndexOf(": ") + 2);
+					}
+					My.MySettingsProperty.Settings.Passwords = "";
+					for (int i = 0; i <= passwords.Count - 1; i++)
+					{
+						My.MySettingsProperty.Settings.Passwords = (string)Operators.ConcatenateObject(My.MySettingsProperty.Settings.Passwords, passwords[i]);
+					}
+					ArrayList descriptions = new ArrayList();
+					for (int i = 1; i <= this.ListBox1.Items.Count; i++)
+					{
+						descriptions.Add(Operators.ConcatenateObject(this.ListBox1.Items[i - 1], "~"));
+					}
+					for (int i = 0; i <= descriptions.Count - 1; i++)
+					{
+						descriptions[i] = descriptions[i].ToString().Substring(0, descriptions[i].ToString().IndexOf(":")) + "~";
+
+					}
+					My.MySettingsProperty.Settings.PasswordOpisaniya = "";
+					for (int i = 0; i <= descriptions.Count - 1; i++)
+					{
+						My.MySettingsProperty.Settings.PasswordOpisaniya = (string)Operators.ConcatenateObject(My.MySettingsProperty.Settings.PasswordOpisaniya, descriptions[i]);
+
+					}
+					Interaction.MsgBox("Пароль успешно удалён!", MsgBoxStyle.Information, "Удаление");
+				}
+			}
+		}
+	}
+}
