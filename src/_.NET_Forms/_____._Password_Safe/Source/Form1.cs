@@ -21,22 +21,41 @@ namespace PasswordSafe
 			InitializeComponent();
 
 		}
-		private void Button1_Click(object sender, EventArgs e)
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			string[] descriptions = MySettingsProperty.Settings.PasswordOpisaniya.Split('~');
+			string[] passwords = MySettingsProperty.Settings.Passwords.Split('~');
+			for (int i = 0; i <= descriptions.Length - 2; i++)
+			{
+				this.ListBox1.Items.Add(descriptions[i] + ": " + passwords[i]);
+			}
+		}
+
+		private bool InputIsValid(string title)
 		{
 			if ((this.TextBox1.Text == "" | this.TextBox2.Text == ""))
 			{
-				Interaction.MsgBox("Пустой пароль или его описание!", MsgBoxStyle.Critical, "Добавление");
+				Interaction.MsgBox("Пустой пароль или его описание!", MsgBoxStyle.Critical, title);
 			}
 			else if ((this.TextBox2.Text.Contains("~")))
 			{
-				Interaction.MsgBox("Пароль не должен содержать символ ~!", MsgBoxStyle.Critical, "Добавление");
+				Interaction.MsgBox("Пароль не должен содержать символ ~!", MsgBoxStyle.Critical, title);
 			}
 			else if ((this.TextBox1.Text.Contains("~")))
 			{
-				Interaction.MsgBox("Описание пароля не должно содержать символ ~!", MsgBoxStyle.Critical, "Добавление");
+				Interaction.MsgBox("Описание пароля не должно содержать символ ~!", MsgBoxStyle.Critical, title);
 			}
 
 			else
+			{
+				return true;
+			}
+			return false;
+		}
+
+		private void Button1_Click(object sender, EventArgs e)
+		{
+			if (InputIsValid("Добавление"))
 			{
 				ListBox1.Items.Add(this.TextBox1.Text + ": " + this.TextBox2.Text);
 				MySettingsProperty.Settings.PasswordOpisaniya = MySettingsProperty.Settings.PasswordOpisaniya + this.TextBox1.Text + "~";
@@ -44,6 +63,26 @@ namespace PasswordSafe
 				Interaction.MsgBox("Пароль успешно сохранён!", MsgBoxStyle.Information, "Добавление");
 			}
 
+		}
+
+		private void Button2_Click(object sender, EventArgs e)
+		{
+			if ((this.ListBox1.SelectedIndex == -1))
+			{
+				Interaction.MsgBox("Не выбран пароль!", MsgBoxStyle.Critical);
+			}
+			else if (InputIsValid("Редактирование"))
+			{
+				int index = this.ListBox1.SelectedIndex;
+				this.ListBox1.Items[index] = this.TextBox1.Text + ": " + this.TextBox2.Text;
+				string[] descriptions = MySettingsProperty.Settings.PasswordOpisaniya.Split('~');
+				string[] passwords = MySettingsProperty.Settings.Passwords.Split('~');
+				descriptions[index] = this.TextBox1.Text;
+				passwords[index] = this.TextBox2.Text;
+				MySettingsProperty.Settings.PasswordOpisaniya = string.Join("~", descriptions);
+				MySettingsProperty.Settings.Passwords = string.Join("~", passwords);
+				Interaction.MsgBox("Пароль успешно изменён!", MsgBoxStyle.Information, "Редактирование");
+			}
 		}
 
 		private void Button3_Click(object sender, EventArgs e)
