@@ -101,6 +101,12 @@ namespace PasswordSafe.Tests
 				Click(form.Button3, DialogResult.Yes);
 				AssertSaved(form, "a~", "1~", "a: 1");
 			}
+			using (Form1 form = ShowForm("a: b~c~", "1~2~"))
+			{
+				form.ListBox1.SelectedIndex = 1;
+				Click(form.Button3, DialogResult.Yes);
+				AssertSaved(form, "a: b~", "1~", "a: b: 1");
+			}
 		}
 
 		[Fact]

@@ -102,6 +102,7 @@ namespace PasswordSafe
 				MsgBoxResult question = Interaction.MsgBox("Вы действительно хотите удалить пароль?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Удаление");
 				if (question == MsgBoxResult.Yes)
 				{
+					int index = this.ListBox1.SelectedIndex;
 					this.ListBox1.Items.Remove(this.ListBox1.SelectedItem);
 					ArrayList passwords = new ArrayList();
 					for (int i = 1; i <= this.ListBox1.Items.Count; i++)
@@ -115,7 +116,7 @@ namespace PasswordSafe
 					}
 					for (int i = 0; i <= passwords.Count - 1; i++)
 					{
-						passwords[i] = passwords[i].ToString().Substring(passwords[i].ToString().IndexOf(": ") + 2);
+						passwords[i] = My.MySettingsProperty.Settings.Passwords.Split('~')[i < index ? i : i + 1] + "~";
 					}
 					My.MySettingsProperty.Settings.Passwords = "";
 					for (int i = 0; i <= passwords.Count - 1; i++)
@@ -129,7 +130,7 @@ namespace PasswordSafe
 					}
 					for (int i = 0; i <= descriptions.Count - 1; i++)
 					{
-						descriptions[i] = descriptions[i].ToString().Substring(0, descriptions[i].ToString().IndexOf(":")) + "~";
+						descriptions[i] = My.MySettingsProperty.Settings.PasswordOpisaniya.Split('~')[i < index ? i : i + 1] + "~";
 
 					}
 					My.MySettingsProperty.Settings.PasswordOpisaniya = "";
