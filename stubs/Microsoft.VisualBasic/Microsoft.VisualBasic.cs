@@ -64,17 +64,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			return Conversions.ToString(Left) + Conversions.ToString(Right);
 		}
 	}
-
-	public sealed class ObjectFlowControl
-	{
-		public static void CheckForSyncLockOnValueType(object Expression)
-		{
-			if (Expression != null && Expression.GetType().IsValueType)
-			{
-				throw new ArgumentException("SyncLock cannot be used on a value type.");
-			}
-		}
-	}
 }
 
 namespace Microsoft.VisualBasic.ApplicationServices

@@ -3,8 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
@@ -18,7 +16,7 @@ namespace PasswordSafe.My
 
 		private static MySettings defaultInstance = (MySettings)Synchronized(new MySettings());
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		[DebuggerNonUserCode()]
 		public MySettings()
@@ -36,19 +34,10 @@ namespace PasswordSafe.My
 		public static MySettings Default {
 			get {
 				if (!addedHandler) {
-					object addedHandlerLockObject = MySettings.addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
-					bool lockTaken = false;
-					try {
-						Monitor.Enter(addedHandlerLockObject, ref lockTaken);
+					lock (addedHandlerLockObject) {
 						if (!addedHandler) {
 							MyProject.Application.Shutdown += AutoSaveSettings;
 							addedHandler = true;
-						}
-					}
-					finally {
-						if (lockTaken) {
-							Monitor.Exit(addedHandlerLockObject);
 						}
 					}
 				}
