@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using PasswordSafe.My;
 using PasswordSafe.My.Resources;
 using System.Collections;
@@ -112,7 +111,7 @@ namespace PasswordSafe
 
 					for (int i = 0; i <= passwords.Count - 1; i++)
 					{
-						passwords[i] = Operators.ConcatenateObject(this.ListBox1.Items[i], "~");
+						passwords[i] = this.ListBox1.Items[i] + "~";
 					}
 					for (int i = 0; i <= passwords.Count - 1; i++)
 					{
@@ -121,12 +120,12 @@ namespace PasswordSafe
 					My.MySettingsProperty.Settings.Passwords = "";
 					for (int i = 0; i <= passwords.Count - 1; i++)
 					{
-						My.MySettingsProperty.Settings.Passwords = (string)Operators.ConcatenateObject(My.MySettingsProperty.Settings.Passwords, passwords[i]);
+						My.MySettingsProperty.Settings.Passwords = My.MySettingsProperty.Settings.Passwords + passwords[i];
 					}
 					ArrayList descriptions = new ArrayList();
 					for (int i = 1; i <= this.ListBox1.Items.Count; i++)
 					{
-						descriptions.Add(Operators.ConcatenateObject(this.ListBox1.Items[i - 1], "~"));
+						descriptions.Add(this.ListBox1.Items[i - 1] + "~");
 					}
 					for (int i = 0; i <= descriptions.Count - 1; i++)
 					{
@@ -136,7 +135,7 @@ namespace PasswordSafe
 					My.MySettingsProperty.Settings.PasswordOpisaniya = "";
 					for (int i = 0; i <= descriptions.Count - 1; i++)
 					{
-						My.MySettingsProperty.Settings.PasswordOpisaniya = (string)Operators.ConcatenateObject(My.MySettingsProperty.Settings.PasswordOpisaniya, descriptions[i]);
+						My.MySettingsProperty.Settings.PasswordOpisaniya = My.MySettingsProperty.Settings.PasswordOpisaniya + descriptions[i];
 
 					}
 					Interaction.MsgBox("Пароль успешно удалён!", MsgBoxStyle.Information, "Удаление");

@@ -56,14 +56,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 			return Value == null ? null : Value.ToString();
 		}
 	}
-
-	public sealed class Operators
-	{
-		public static object ConcatenateObject(object Left, object Right)
-		{
-			return Conversions.ToString(Left) + Conversions.ToString(Right);
-		}
-	}
 }
 
 namespace Microsoft.VisualBasic.ApplicationServices
