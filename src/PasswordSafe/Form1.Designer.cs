@@ -175,12 +175,11 @@ namespace PasswordSafe
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler Button1_Click_EventHandler = Button1_Click;
 				if (_Button1 != null)
-					_Button1.Click -= Button1_Click_EventHandler;
+					_Button1.Click -= Button1_Click;
 				_Button1 = value;
 				if (_Button1 != null)
-					_Button1.Click += Button1_Click_EventHandler;
+					_Button1.Click += Button1_Click;
 			}
 		}
 		private System.Windows.Forms.Button _Button1;
@@ -191,12 +190,11 @@ namespace PasswordSafe
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler Button2_Click_EventHandler = Button2_Click;
 				if (_Button2 != null)
-					_Button2.Click -= Button2_Click_EventHandler;
+					_Button2.Click -= Button2_Click;
 				_Button2 = value;
 				if (_Button2 != null)
-					_Button2.Click += Button2_Click_EventHandler;
+					_Button2.Click += Button2_Click;
 			}
 		}
 		private System.Windows.Forms.Button _Button2;
@@ -216,12 +214,11 @@ namespace PasswordSafe
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set {
-				System.EventHandler Button3_Click_EventHandler = Button3_Click;
 				if (_Button3 != null)
-					_Button3.Click -= Button3_Click_EventHandler;
+					_Button3.Click -= Button3_Click;
 				_Button3 = value;
 				if (_Button3 != null)
-					_Button3.Click += Button3_Click_EventHandler;
+					_Button3.Click += Button3_Click;
 			}
 		}
 		private System.Windows.Forms.Button _Button3;
